@@ -11,6 +11,7 @@ public partial class car : MonoBehaviour
     public float turnSpeed2 = 25;
     public float accleration = 0.2f;
     public float accleration_back = 0.2f;
+    public float acleration2;
     void Start()
     {
     	acleration2 = 0;
