@@ -53,7 +53,7 @@ public partial class car : MonoBehaviour
     	//後退
     	if( Input.GetKey(KeyCode.S))
     	{
-    		transform.Translate(new Vector3(0, 0, 0) * moveSpeed_back * Time.deltaTime);
+    		transform.Translate(new Vector3(-acleration2, 0, 0) * moveSpeed_back * Time.deltaTime);
     		if(acleration2>0){
 				acleration2-=breakk2;
 			}

@@ -41,4 +41,12 @@ public class CarTests
         Drive("r");
         Assert.Equal("stop", SceneManager.loaded);
     }
+
+    [Fact]
+    public void SBrakesThenBacksUpPastTheStart()
+    {
+        var car = Drive("w,w,w,w,s,s,s,s,s,s,s,s,s,s");
+        Assert.Equal(-1.1, car.acleration2, 3);
+        Assert.Equal(1.5, car.transform.position.x, 3);
+    }
 }
