@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class car : MonoBehaviour
+public class car : MonoBehaviour
 {
     public float moveSpeed_front = 30f;
     public float moveSpeed_back = 30f;
